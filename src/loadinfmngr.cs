@@ -17,8 +17,8 @@ public class loadinfmngr : MonoBehaviour {
 		if (!progress_control && progress < 1f) {
 			// Each frame adds between 0.001 and 0.01, so filling takes roughly 100 to 1000 frames.
 			progress = progress + Random.Range (0.001f, 0.01f);
-			loadingFill.GetComponent<Image> ().fillAmount = progress;
-			fill.GetComponent<Image> ().fillAmount = progress;
+			loadingFill.fillAmount = progress;
+			fill.fillAmount = progress;
 			if (progress > 1) {
 				checktime = Time.time;
 				checktime = checktime - starttime;

@@ -3,7 +3,6 @@ namespace UnityEngine {
 	public class MonoBehaviour {
 		public bool enabled = true;
 		public GameObject gameObject = new GameObject ();
-		public T GetComponent<T> () => (T)(object)this;
 	}
 	public class GameObject {
 		public bool activeSelf = true;
